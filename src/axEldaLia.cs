@@ -178,4 +178,101 @@ namespace AxEldaLia {
     ///Represents the method that will handle the FormatAverage event of the AxDNRDesigner.
     ///</summary>
     public delegate void _IDNRDesignerEvents_FormatAverageEventHandler(object sender, _IDNRDesignerEvents_FormatAverageEvent e);
+
+    /// <summary>
+    ///Windows Forms host of the EldaLia designer control; raises the designer's events with itself as sender.
+    ///</summary>
+    public class AxDNRDesigner : AxHost {
+        
+        private AxDNRDesignerEventMulticaster eventMulticaster;
+        
+        private AxHost.ConnectionPointCookie cookie;
+        
+        /// <summary>
+        /// A placeholder: it must be the CLSID of the registered designer control.
+        /// </summary>
+        public AxDNRDesigner() : base("00000000-0000-0000-0000-000000000000") {
+        }
+        
+        public event System.EventHandler Change;
+        
+        public event System.EventHandler FileNameChange;
+        
+        public event _IDNRDesignerEvents_FormatFontEventHandler FormatFont;
+        
+        public event _IDNRDesignerEvents_FormatAlignEventHandler FormatAlign;
+        
+        public event _IDNRDesignerEvents_FormatComateEventHandler FormatComate;
+        
+        public event _IDNRDesignerEvents_ObjectAddedEventHandler ObjectAdded;
+        
+        public event _IDNRDesignerEvents_FormatUndoRedoEventHandler FormatUndoRedo;
+        
+        public event _IDNRDesignerEvents_FormatCutCopyPasteEventHandler FormatCutCopyPaste;
+        
+        public event _IDNRDesignerEvents_FormatAverageEventHandler FormatAverage;
+        
+        protected override void CreateSink() {
+            this.eventMulticaster = new AxDNRDesignerEventMulticaster(this);
+            this.cookie = new AxHost.ConnectionPointCookie(this.GetOcx(), this.eventMulticaster, typeof(EldaLia._IDNRDesignerEvents));
+        }
+        
+        protected override void DetachSink() {
+            this.cookie.Disconnect();
+        }
+        
+        internal void RaiseOnChange(object sender, System.EventArgs e) {
+            if (this.Change != null) {
+                this.Change(sender, e);
+            }
+        }
+        
+        internal void RaiseOnFileNameChange(object sender, System.EventArgs e) {
+            if (this.FileNameChange != null) {
+                this.FileNameChange(sender, e);
+            }
+        }
+        
+        internal void RaiseOnFormatFont(object sender, _IDNRDesignerEvents_FormatFontEvent e) {
+            if (this.FormatFont != null) {
+                this.FormatFont(sender, e);
+            }
+        }
+        
+        internal void RaiseOnFormatAlign(object sender, _IDNRDesignerEvents_FormatAlignEvent e) {
+            if (this.FormatAlign != null) {
+                this.FormatAlign(sender, e);
+            }
+        }
+        
+        internal void RaiseOnFormatComate(object sender, _IDNRDesignerEvents_FormatComateEvent e) {
+            if (this.FormatComate != null) {
+                this.FormatComate(sender, e);
+            }
+        }
+        
+        internal void RaiseOnObjectAdded(object sender, _IDNRDesignerEvents_ObjectAddedEvent e) {
+            if (this.ObjectAdded != null) {
+                this.ObjectAdded(sender, e);
+            }
+        }
+        
+        internal void RaiseOnFormatUndoRedo(object sender, _IDNRDesignerEvents_FormatUndoRedoEvent e) {
+            if (this.FormatUndoRedo != null) {
+                this.FormatUndoRedo(sender, e);
+            }
+        }
+        
+        internal void RaiseOnFormatCutCopyPaste(object sender, _IDNRDesignerEvents_FormatCutCopyPasteEvent e) {
+            if (this.FormatCutCopyPaste != null) {
+                this.FormatCutCopyPaste(sender, e);
+            }
+        }
+        
+        internal void RaiseOnFormatAverage(object sender, _IDNRDesignerEvents_FormatAverageEvent e) {
+            if (this.FormatAverage != null) {
+                this.FormatAverage(sender, e);
+            }
+        }
+    }
 }
