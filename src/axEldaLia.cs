@@ -184,8 +184,6 @@ namespace AxEldaLia {
     ///</summary>
     public class AxDNRDesigner : AxHost {
         
-        private AxDNRDesignerEventMulticaster eventMulticaster;
-        
         private AxHost.ConnectionPointCookie cookie;
         
         /// <summary>
@@ -213,8 +211,8 @@ namespace AxEldaLia {
         public event _IDNRDesignerEvents_FormatAverageEventHandler FormatAverage;
         
         protected override void CreateSink() {
-            this.eventMulticaster = new AxDNRDesignerEventMulticaster(this);
-            this.cookie = new AxHost.ConnectionPointCookie(this.GetOcx(), this.eventMulticaster, typeof(EldaLia._IDNRDesignerEvents));
+            AxDNRDesignerEventMulticaster sink = new AxDNRDesignerEventMulticaster(this);
+            this.cookie = new AxHost.ConnectionPointCookie(this.GetOcx(), sink, typeof(EldaLia._IDNRDesignerEvents));
         }
         
         protected override void DetachSink() {
