@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using AxHost = System.Windows.Forms.AxHost;
 namespace AxEldaLia {
     /// <summary>
     ///Support class for the IDispatch source _IDNRDesignerEvents event arguments
