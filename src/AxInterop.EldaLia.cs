@@ -16,53 +16,44 @@ namespace AxEldaLia {
         }
 
         public virtual void Change() {
-            System.EventArgs e = new System.EventArgs();
             // The control, not this sink, is passed as sender, so host handlers can treat it like
             // any other control's event.
-            this.parent.RaiseOnChange(this.parent, e);
+            this.parent.RaiseOnChange(this.parent, new System.EventArgs());
         }
 
         public virtual void FileNameChange() {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnFileNameChange(this.parent, e);
+            this.parent.RaiseOnFileNameChange(this.parent, new System.EventArgs());
         }
 
         /// <summary>
         /// Every argument, including fontSize as a string, is passed to the event object unchanged.
         /// </summary>
         public virtual void FormatFont(string fontName, string fontSize, bool fontBold, bool fontItalic, bool fontUnderline, bool fontStrikethrough, bool designAlign) {
-            _IDNRDesignerEvents_FormatFontEvent e = new _IDNRDesignerEvents_FormatFontEvent(fontName, fontSize, fontBold, fontItalic, fontUnderline, fontStrikethrough, designAlign);
-            this.parent.RaiseOnFormatFont(this.parent, e);
+            this.parent.RaiseOnFormatFont(this.parent, new _IDNRDesignerEvents_FormatFontEvent(fontName, fontSize, fontBold, fontItalic, fontUnderline, fontStrikethrough, designAlign));
         }
 
         public virtual void FormatAlign(EldaLia.DNAlignEnum alignH, EldaLia.DNAlignEnum alignV) {
-            _IDNRDesignerEvents_FormatAlignEvent e = new _IDNRDesignerEvents_FormatAlignEvent(alignH, alignV);
-            this.parent.RaiseOnFormatAlign(this.parent, e);
+            this.parent.RaiseOnFormatAlign(this.parent, new _IDNRDesignerEvents_FormatAlignEvent(alignH, alignV));
         }
 
         public virtual void FormatComate(bool enable) {
-            _IDNRDesignerEvents_FormatComateEvent e = new _IDNRDesignerEvents_FormatComateEvent(enable);
-            this.parent.RaiseOnFormatComate(this.parent, e);
+            this.parent.RaiseOnFormatComate(this.parent, new _IDNRDesignerEvents_FormatComateEvent(enable));
         }
 
         public virtual void ObjectAdded(bool succeeded) {
-            _IDNRDesignerEvents_ObjectAddedEvent e = new _IDNRDesignerEvents_ObjectAddedEvent(succeeded);
-            this.parent.RaiseOnObjectAdded(this.parent, e);
+            this.parent.RaiseOnObjectAdded(this.parent, new _IDNRDesignerEvents_ObjectAddedEvent(succeeded));
         }
 
         public virtual void FormatUndoRedo(bool bUndo, bool bRedo) {
-            _IDNRDesignerEvents_FormatUndoRedoEvent e = new _IDNRDesignerEvents_FormatUndoRedoEvent(bUndo, bRedo);
-            this.parent.RaiseOnFormatUndoRedo(this.parent, e);
+            this.parent.RaiseOnFormatUndoRedo(this.parent, new _IDNRDesignerEvents_FormatUndoRedoEvent(bUndo, bRedo));
         }
 
         public virtual void FormatCutCopyPaste(bool bCut, bool bCopy, bool bPaste) {
-            _IDNRDesignerEvents_FormatCutCopyPasteEvent e = new _IDNRDesignerEvents_FormatCutCopyPasteEvent(bCut, bCopy, bPaste);
-            this.parent.RaiseOnFormatCutCopyPaste(this.parent, e);
+            this.parent.RaiseOnFormatCutCopyPaste(this.parent, new _IDNRDesignerEvents_FormatCutCopyPasteEvent(bCut, bCopy, bPaste));
         }
 
         public virtual void FormatAverage(bool enable) {
-            _IDNRDesignerEvents_FormatAverageEvent e = new _IDNRDesignerEvents_FormatAverageEvent(enable);
-            this.parent.RaiseOnFormatAverage(this.parent, e);
+            this.parent.RaiseOnFormatAverage(this.parent, new _IDNRDesignerEvents_FormatAverageEvent(enable));
         }
     }
 }
