@@ -210,8 +210,7 @@ namespace AxEldaLia {
         public event _IDNRDesignerEvents_FormatAverageEventHandler FormatAverage;
         
         protected override void CreateSink() {
-            AxDNRDesignerEventMulticaster sink = new AxDNRDesignerEventMulticaster(this);
-            this.cookie = new AxHost.ConnectionPointCookie(this.GetOcx(), sink, typeof(EldaLia._IDNRDesignerEvents));
+            this.cookie = new AxHost.ConnectionPointCookie(this.GetOcx(), new AxDNRDesignerEventMulticaster(this), typeof(EldaLia._IDNRDesignerEvents));
         }
         
         protected override void DetachSink() {
